@@ -1,0 +1,11 @@
+namespace MiteRia.srvBraladorTimbrador {
+    
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="cancelaCFDISectorPrimarioResponse", WrapperNamespace="http://MApeados/", IsWrapped=true)]
+    public partial class cancelaCFDISectorPrimarioResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://MApeados/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public byte[] @return;
+    }
+}

@@ -1,0 +1,11 @@
+namespace MiteRia.srvBraladorTimbrador {
+    
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="cancelaCFDISignatureResponse", WrapperNamespace="http://MApeados/", IsWrapped=true)]
+    public partial class cancelaCFDISignatureResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://MApeados/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public byte[] @return;
+    }
+}
