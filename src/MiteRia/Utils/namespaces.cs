@@ -1,6 +1,3 @@
-using System.Drawing.Drawing2D;
-using System.Security.Cryptography.X509Certificates;
-
 namespace MiteRia.Utils
 {
     /// <summary>
