@@ -2,15 +2,14 @@ namespace A {
     using System;
     using System.Xml;
     using System.Xml.Linq;
-    using System.Xml.XPath;
 
     internal sealed class InvoiceXmlProcessor {
 
-        private System.Xml.XmlDocument document;
+        private XmlDocument document;
 
-        private System.Xml.Linq.XDocument linqDocument;
+        private XDocument linqDocument;
 
-        private System.Xml.XmlNamespaceManager namespaceManager;
+        private XmlNamespaceManager namespaceManager;
 
         private c68c4eeae6814205a960f2d152c810e0c settings;
 
@@ -23,11 +22,11 @@ namespace A {
         /// Midpoint values round away from zero, so 2.345 rounded to two places gives 2.35 and
         /// -2.345 gives -2.35, unlike the default banker's rounding.
         /// </summary>
-        private System.MidpointRounding roundingMode = System.MidpointRounding.AwayFromZero;
+        private MidpointRounding roundingMode = MidpointRounding.AwayFromZero;
 
         public InvoiceXmlProcessor() {
         }
 
-        internal static readonly string NewLine = System.Environment.NewLine;
+        internal static readonly string NewLine = Environment.NewLine;
     }
 }
